@@ -58,8 +58,8 @@ namespace Library
                 string value = data.GetString(keys[i]);
                 value = MyXMLEscape.Out(value);
                 // Values are XML-escaped, but keys go into the name attribute unescaped.
-                string formtig1 = "\t\t\t<input type=\"hidden\" name=\"" + keys[i] + "\" value=\"" + value + "\" />\r\n";
-                form += formtig1;
+                string field = "\t\t\t<input type=\"hidden\" name=\"" + keys[i] + "\" value=\"" + value + "\" />\r\n";
+                form += field;
             }
 
             str = str.Replace("$Data", form);
