@@ -11,9 +11,7 @@ namespace Library
     {
         public static string GET(string url, Packet data)
         {
-            string str = string.Empty;
-
-            str += url;
+            string str = url;
 
             string[] keys = data.ListValue();
             for (int i = 0; i < keys.Length; i++)
