@@ -34,7 +34,7 @@ namespace Library
         }
         public static string POST(string url, Packet data)
         {
-            string str = string.Empty;
+            string str;
 
             AssemblyInfo ai = new AssemblyInfo();
             string library = ai.RPath;
